@@ -22,8 +22,7 @@ namespace UnitConverter
         public MainForm()
         {
             Text = "Unit Converter";
-            ClientSize = new System.Drawing.Size(580, 200);
-            CategoryTabs.Multiline = true;
+            ClientSize = new System.Drawing.Size(680, 200);
             CategoryTabs.TabPages.AddRange(new[]
             {
                 new TabPage("Length"), new TabPage("Area"), new TabPage("Volume"), new TabPage("Mass"),
@@ -32,7 +31,7 @@ namespace UnitConverter
                 new TabPage("Energy"), new TabPage("Unit")
             });
             CategoryTabs.SelectedIndexChanged += (sender, e) => FillUnits();
-            AddControl(CategoryTabs, 10, 10, 560, 50);
+            AddControl(CategoryTabs, 10, 10, 660, 50);
             AddControl(new Label { Text = "Value" }, 10, 75, 80, 20);
             AddControl(ValueBox, 100, 72, 180, 20);
             AddControl(new Label { Text = "From" }, 10, 105, 80, 20);

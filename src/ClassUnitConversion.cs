@@ -407,7 +407,7 @@ namespace UnitConverter
                     return InputValue * 6894.757;
 
                 case "Pound/Square.Foot":
-                    return InputValue * 0.00004788026;
+                    return InputValue * 47.88026;
 
                 //TIME
                 case "Second":

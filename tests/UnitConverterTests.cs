@@ -56,6 +56,12 @@ namespace UnitConverter.Tests
             Assert.Equal(expected, Convert(input, output, "", "", inputValue), 6);
         }
 
+        [Fact]
+        public void PoundPerSquareFootIsAPressureInPascals()
+        {
+            Assert.Equal(144, Convert("Pound/Square.Inch", "Pound/Square.Foot", "", "", 1), 3);
+        }
+
         [Theory]
         [InlineData("Meter", "Kilogram", "", "")]
         [InlineData("Meter", "Meter", "Hour", "Kilogram")]

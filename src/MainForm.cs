@@ -25,10 +25,10 @@ namespace UnitConverter
             ClientSize = new System.Drawing.Size(680, 200);
             CategoryTabs.TabPages.AddRange(new[]
             {
-                new TabPage("Length"), new TabPage("Area"), new TabPage("Volume"), new TabPage("Mass"),
-                new TabPage("Density"), new TabPage("Force"), new TabPage("Pressure"),
-                new TabPage("Temperature"), new TabPage("Time"), new TabPage("Power"),
-                new TabPage("Energy"), new TabPage("Unit")
+                new TabPage("Length"), new TabPage("Area"), new TabPage("Volume"),
+                new TabPage("Mass"), new TabPage("Density"), new TabPage("Force"),
+                new TabPage("Pressure"), new TabPage("Temperature"), new TabPage("Time"),
+                new TabPage("Power"), new TabPage("Energy"), new TabPage("Unit")
             });
             CategoryTabs.SelectedIndexChanged += (sender, e) => FillUnits();
             AddControl(CategoryTabs, 10, 10, 660, 50);
@@ -48,7 +48,8 @@ namespace UnitConverter
             ResultBox.ReadOnly = true;
             AddControl(ResultBox, 100, 164, 180, 20);
 
-            foreach (ComboBox box in new[] { InputUnitBox, InputDenominatorBox, OutputUnitBox, OutputDenominatorBox })
+            foreach (ComboBox box in new[]
+                { InputUnitBox, InputDenominatorBox, OutputUnitBox, OutputDenominatorBox })
             {
                 box.DropDownStyle = ComboBoxStyle.DropDownList;
             }

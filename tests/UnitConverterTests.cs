@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace UnitConverter.Tests
@@ -8,8 +9,8 @@ namespace UnitConverter.Tests
             string outputDenominator, double inputValue)
         {
             double outputValue = -1;
-            new ClassUnitConversion().ConvertUnits(input, output, inputDenominator, outputDenominator,
-                inputValue, ref outputValue);
+            new ClassUnitConversion().ConvertUnits(input, output, inputDenominator,
+                outputDenominator, inputValue, ref outputValue);
             return outputValue;
         }
 
@@ -20,8 +21,8 @@ namespace UnitConverter.Tests
             {
                 form.Show();
                 form.CategoryTabs.SelectedIndex = 7;
-                Assert.Equal(new object[] { "Degrees.Kelvin", "Degrees.Celcius", "Degrees.Farenheit", "Degrees.Rankine" },
-                    System.Linq.Enumerable.Cast<object>(form.InputUnitBox.Items));
+                Assert.Equal(new object[] { "Degrees.Kelvin", "Degrees.Celcius", "Degrees.Farenheit",
+                    "Degrees.Rankine" }, form.InputUnitBox.Items.Cast<object>());
 
                 form.CategoryTabs.SelectedIndex = 0;
                 form.ValueBox.Text = "60";
@@ -42,8 +43,8 @@ namespace UnitConverter.Tests
         [InlineData("Degrees.Farenheit", "Degrees.Celcius", 212, 100)]
         [InlineData("Degrees.Celcius", "Degrees.Rankine", 0, 491.67)]
         [InlineData("Degrees.Rankine", "Degrees.Farenheit", 491.67, 32)]
-        public void AbsoluteTemperaturesApplyTheirOffsets(string input, string output, double inputValue,
-            double expected)
+        public void AbsoluteTemperaturesApplyTheirOffsets(string input, string output,
+            double inputValue, double expected)
         {
             Assert.Equal(expected, Convert(input, output, "", "", inputValue), 6);
         }
@@ -51,7 +52,8 @@ namespace UnitConverter.Tests
         [Theory]
         [InlineData("Degrees.API", "Kilogram/Cubic.Meter", 10, 1000)]
         [InlineData("Kilogram/Cubic.Meter", "Degrees.API", 1000, 10)]
-        public void DegreesApiConvertsBothWays(string input, string output, double inputValue, double expected)
+        public void DegreesApiConvertsBothWays(string input, string output, double inputValue,
+            double expected)
         {
             Assert.Equal(expected, Convert(input, output, "", "", inputValue), 6);
         }
@@ -65,8 +67,8 @@ namespace UnitConverter.Tests
         [Theory]
         [InlineData("Meter", "Kilogram", "", "")]
         [InlineData("Meter", "Meter", "Hour", "Kilogram")]
-        public void UnitsOfDifferentCategoriesGiveZero(string input, string output, string inputDenominator,
-            string outputDenominator)
+        public void UnitsOfDifferentCategoriesGiveZero(string input, string output,
+            string inputDenominator, string outputDenominator)
         {
             Assert.Equal(0, Convert(input, output, inputDenominator, outputDenominator, 5));
         }
@@ -75,10 +77,11 @@ namespace UnitConverter.Tests
         [InlineData("Degrees.Farenheit", "Degrees.Kelvin", "Feet", "Meter", 9, 16.404)]
         [InlineData("Joule", "Joule", "Degrees.Farenheit", "Degrees.Kelvin", 1, 1.8)]
         [InlineData("Degrees.Kelvin", "Degrees.Kelvin", "Degrees.Celcius", "Degrees.Celcius", 1, 0)]
-        public void TemperatureRatiosAreDifferences(string input, string output, string inputDenominator,
-            string outputDenominator, double inputValue, double expected)
+        public void TemperatureRatiosAreDifferences(string input, string output,
+            string inputDenominator, string outputDenominator, double inputValue, double expected)
         {
-            Assert.Equal(expected, Convert(input, output, inputDenominator, outputDenominator, inputValue), 3);
+            Assert.Equal(expected,
+                Convert(input, output, inputDenominator, outputDenominator, inputValue), 3);
         }
 
         [Fact]

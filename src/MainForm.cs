@@ -56,7 +56,7 @@ namespace UnitConverter
             // A denominator may be left empty, or be a unit of any category.
             InputDenominatorBox.Items.Add("");
             OutputDenominatorBox.Items.Add("");
-            for (int tab = 0; tab <= 11; tab++)
+            for (int tab = 0; tab < CategoryTabs.TabCount; tab++)
             {
                 string[] units = new string[0];
                 Conversion.GetUnits(tab, ref units);

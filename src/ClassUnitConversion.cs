@@ -101,18 +101,18 @@ namespace UnitConverter
         }
 
         /// <summary>
-        /// Returns true when both units come from the same category list. A unit that appears in no
-        /// list, or that is the only empty one of the pair, matches no branch and keeps the
-        /// starting value true. The same applies to units the converter knows but the lists omit,
-        /// such as Kilometer.
+        /// Returns true when both units come from the same category list, or when both are empty.
+        /// An empty unit paired with a non-empty one gives false. A unit that appears in no list
+        /// matches no branch and keeps the starting value true. The same applies to units the
+        /// converter knows but the lists omit, such as Kilometer.
         /// </summary>
         private bool CheckCompatibilityUnits(string UnitInput, string UnitOutput)
         {
             bool answer = true;
             // Strings.Len treats null as length 0, so null and empty count the same here.
-            if ((Strings.Len(UnitInput) == 0) & (Strings.Len(UnitOutput) == 0))
+            if ((Strings.Len(UnitInput) == 0) | (Strings.Len(UnitOutput) == 0))
             {
-                answer = true;
+                answer = (Strings.Len(UnitInput) == 0) & (Strings.Len(UnitOutput) == 0);
             }
             else if (UnitInput == "Unit")
             {

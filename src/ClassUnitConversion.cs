@@ -116,60 +116,51 @@ namespace UnitConverter
             }
             else if (UnitInput == "Unit")
             {
-                int i;
-                if (UnitOutput != "Unit")
-                {
-                    i = 0;
-                }
-                else
-                {
-                    i = 1;
-                }
-                answer = i != 0;
+                answer = UnitOutput == "Unit";
             }
             else if (IsUnitLength(UnitInput))
             {
-                answer = (IsUnitLength(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitLength(UnitOutput);
             }
             else if (IsUnitArea(UnitInput))
             {
-                answer = (IsUnitArea(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitArea(UnitOutput);
             }
             else if (IsUnitVolume(UnitInput))
             {
-                answer = (IsUnitVolume(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitVolume(UnitOutput);
             }
             else if (IsUnitMass(UnitInput))
             {
-                answer = (IsUnitMass(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitMass(UnitOutput);
             }
             else if (IsUnitDensity(UnitInput))
             {
-                answer = (IsUnitDensity(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitDensity(UnitOutput);
             }
             else if (IsUnitForce(UnitInput))
             {
-                answer = (IsUnitForce(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitForce(UnitOutput);
             }
             else if (IsUnitPressure(UnitInput))
             {
-                answer = (IsUnitPressure(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitPressure(UnitOutput);
             }
             else if (IsUnitTemperature(UnitInput))
             {
-                answer = (IsUnitTemperature(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitTemperature(UnitOutput);
             }
             else if (IsUnitTime(UnitInput))
             {
-                answer = (IsUnitTime(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitTime(UnitOutput);
             }
             else if (IsUnitPower(UnitInput))
             {
-                answer = (IsUnitPower(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitPower(UnitOutput);
             }
             else if (IsUnitEnergy(UnitInput))
             {
-                answer = (IsUnitEnergy(UnitOutput) ? 1 : 0) != 0;
+                answer = IsUnitEnergy(UnitOutput);
             }
 
             return answer;

@@ -533,16 +533,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitLength(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -554,16 +550,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitArea(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -575,16 +567,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitVolume(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -596,16 +584,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitMass(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -617,16 +601,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitDensity(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -638,16 +618,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitForce(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -659,16 +635,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitPressure(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -680,16 +652,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitTemperature(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -701,16 +669,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitTime(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -722,16 +686,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitPower(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 
@@ -743,16 +703,12 @@ namespace UnitConverter
             string[] arrUnitLength = new string[2];
             UnitEnergy(ref arrUnitLength);
             bool IsUnit = false;
+            for (int i = 0; i < arrUnitLength.Length; i++)
             {
-                int i, step;
-                int iEndIdxArrUnitLength = arrUnitLength.GetUpperBound(0);
-                for (i = 0, step = 1; i <= iEndIdxArrUnitLength; i += step)
+                if (inVar == arrUnitLength[i])
                 {
-                    if (inVar == arrUnitLength[i])
-                    {
-                        IsUnit = true;
-                        break;
-                    }
+                    IsUnit = true;
+                    break;
                 }
             }
 

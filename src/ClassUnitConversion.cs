@@ -530,12 +530,12 @@ namespace UnitConverter
         /// </summary>
         private bool IsUnitLength(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitLength(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitLength(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -547,12 +547,12 @@ namespace UnitConverter
 
         private bool IsUnitArea(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitArea(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitArea(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -564,12 +564,12 @@ namespace UnitConverter
 
         private bool IsUnitVolume(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitVolume(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitVolume(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -581,12 +581,12 @@ namespace UnitConverter
 
         private bool IsUnitMass(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitMass(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitMass(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -598,12 +598,12 @@ namespace UnitConverter
 
         private bool IsUnitDensity(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitDensity(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitDensity(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -615,12 +615,12 @@ namespace UnitConverter
 
         private bool IsUnitForce(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitForce(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitForce(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -632,12 +632,12 @@ namespace UnitConverter
 
         private bool IsUnitPressure(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitPressure(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitPressure(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -649,12 +649,12 @@ namespace UnitConverter
 
         private bool IsUnitTemperature(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitTemperature(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitTemperature(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -666,12 +666,12 @@ namespace UnitConverter
 
         private bool IsUnitTime(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitTime(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitTime(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -683,12 +683,12 @@ namespace UnitConverter
 
         private bool IsUnitPower(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitPower(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitPower(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;
@@ -700,12 +700,12 @@ namespace UnitConverter
 
         private bool IsUnitEnergy(string inVar)
         {
-            string[] arrUnitLength = new string[2];
-            UnitEnergy(ref arrUnitLength);
+            string[] units = new string[2];
+            UnitEnergy(ref units);
             bool IsUnit = false;
-            for (int i = 0; i < arrUnitLength.Length; i++)
+            for (int i = 0; i < units.Length; i++)
             {
-                if (inVar == arrUnitLength[i])
+                if (inVar == units[i])
                 {
                     IsUnit = true;
                     break;

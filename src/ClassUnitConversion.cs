@@ -477,9 +477,7 @@ namespace UnitConverter
             }
 
             // Reached only when no case matched. Callers receive 0 for an unknown unit.
-            double answer;
-            answer = 0;
-            return answer;
+            return 0;
         }
 
         /// <summary>
@@ -497,7 +495,7 @@ namespace UnitConverter
                 case "Degrees.API":
                     // The guard keeps the API formula from dividing by zero or producing values
                     // from a non-positive density.
-                    if ((MetricValue > 0))
+                    if (MetricValue > 0)
                     {
                         // This is the inverse of the API input formula. For example, 1000 kg/m³
                         // gives 141.5 / 1 - 131.5 = 10 °API.
